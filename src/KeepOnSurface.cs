@@ -3,6 +3,9 @@ using System;
 
 [Serializable]
 public partial class KeepOnSurface : MonoBehaviour {
+	public float RaycastOffset;
+	public float PivotOffset;
+	public int GroundLayer;
 	/// <summary>
 	/// The ray starts RaycastOffset above the pivot, so surfaces up to that height above the object
 	/// are still found.

@@ -3,6 +3,9 @@ using System;
 
 [Serializable]
 public partial class PlaceOnSurface : MonoBehaviour {
+	public float RaycastOffset;
+	public float PivotOffset;
+	public int GroundLayer;
 	public PlaceOnSurface() {
 		RaycastOffset = 100;
 	}
