@@ -15,7 +15,7 @@ public partial class KeepOnSurface : MonoBehaviour {
 	}
 
 	public virtual void Update() {
-		RaycastHit hit = new RaycastHit();
+		RaycastHit hit;
 		if (Physics.Raycast(this.transform.position + Vector3.up * RaycastOffset, -Vector3.up, out hit, float.PositiveInfinity, GroundLayer)) {
 			// Example: offset 100, pivot 1, hit at 103 gives 2, lowering the pivot two units.
 			float moveDist = hit.distance - RaycastOffset - PivotOffset;

@@ -11,7 +11,7 @@ public partial class PlaceOnSurface : MonoBehaviour {
 	}
 	
 	public virtual void Start() {
-		RaycastHit hit = new RaycastHit();
+		RaycastHit hit;
 		// A miss leaves the object where it was, with no retry later.
 		if (Physics.Raycast(this.transform.position + Vector3.up * RaycastOffset, -Vector3.up, out hit, float.PositiveInfinity, GroundLayer)) {
 			// Subtracting PivotOffset keeps the pivot that far above the hit point.
